@@ -14,8 +14,7 @@ namespace VELRINIX
             try
             {
                 SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-                Color clr = Color.Transparent;
-                BackColor = clr;
+                BackColor = Color.Transparent;
                 BorderStyle = BorderStyle.None;
                 ReadOnly = true;
                 TabStop = false;

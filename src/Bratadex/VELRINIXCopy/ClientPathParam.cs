@@ -40,9 +40,7 @@ namespace Bratadex.VELRINIXCopy
     {
       get
       {
-        Boolean bResult = m_bAuthority;
-
-        return bResult;
+        return m_bAuthority;
       }
       set
       {
@@ -54,9 +52,7 @@ namespace Bratadex.VELRINIXCopy
     {
       get
       {
-        String strResult = m_strUserLoginId;
-
-        return strResult;
+        return m_strUserLoginId;
       }
       set
       {
@@ -68,9 +64,7 @@ namespace Bratadex.VELRINIXCopy
     {
       get
       {
-        String strResult = m_strUserAccountId;
-
-        return strResult;
+        return m_strUserAccountId;
       }
       set
       {
@@ -82,9 +76,7 @@ namespace Bratadex.VELRINIXCopy
     {
       get
       {
-        String strResult = m_strDestinationPath;
-
-        return strResult;
+        return m_strDestinationPath;
       }
       set
       {
@@ -96,9 +88,7 @@ namespace Bratadex.VELRINIXCopy
     {
       get
       {
-        String strResult = m_strSourceName;
-
-        return strResult;
+        return m_strSourceName;
       }
       set
       {

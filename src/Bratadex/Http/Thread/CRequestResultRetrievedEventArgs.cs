@@ -33,8 +33,7 @@ namespace Bratadex.Http.Thread
             }
             get
             {
-                CRequestResult result_RequestResult = m_RequestResult;
-                return result_RequestResult;
+                return m_RequestResult;
             }
         }
 
