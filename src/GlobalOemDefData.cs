@@ -117,7 +117,7 @@ public class GlobalOemDefData
     /// </summary>
     public virtual string getDialogTitle()
 	{
-		return System.String.Format("{0}　専用ツール", getServiceName());
+		return String.Format("{0}　専用ツール", getServiceName());
 	}
 
     public virtual int getLoginFlg()
